@@ -10,8 +10,8 @@ namespace Selvolia.Telephony.Sms {
         #region Static Methods
 
         public static string FormatPhone(string p) {
-            if (p.Substring(0, 2) == "06" || p.Substring(0, 2) == "07" ||
-                p.Substring(0, 2) == "09") {
+            if (p.Length > 1 && (p.Substring(0, 2) == "06" || p.Substring(0, 2) == "07" ||
+                p.Substring(0, 2) == "09")) {
                 // Spaces are removed before taking 9 digits after the leading 0, so "06 12 34 56
                 // 78" becomes "+33612345678"; fewer than 10 digits throws.
                 return string.Format("{0}{1}", "+33", p.Replace(" ", "").Trim().Substring(1, 9));
